@@ -122,8 +122,8 @@ namespace backup25
         private static async Task FctVersionscheck(int modus, string appDir)
         {
             // URL der Datei im Internet
-            string urlVersion = "https://updates.example/software/updateinfo/backap25-version.txt";
-            string urlDatenbank = "https://updates.example/software/updateinfo/backap25.sqlite3";
+            string urlVersion = Properties.Settings.Default.updateserver + "backap25-version.txt";
+            string urlDatenbank = Properties.Settings.Default.updateserver + "backap25.sqlite3";
 
             string lokalDateipfad;
             string lokalDatenbank;
@@ -312,7 +312,7 @@ namespace backup25
             {
                 e.Cancel = true;
             }
-            else
+            else if (e.CloseReason != CloseReason.ApplicationExitCall)
             {
                 FctBeendenSpeichern();
             }
@@ -777,6 +777,13 @@ namespace backup25
         }
         private void BtnProtokollExport_Click(object sender, EventArgs e)
         {
+            SaveFileDialog dlg = new SaveFileDialog();
+            dlg.Title = "Protokoll speichern";
+            dlg.Filter = "Textdateien (*.txt)|*.txt|Alle Dateien (*.*)|*.*";
+            if (dlg.ShowDialog() == DialogResult.OK)
+            {
+                File.WriteAllLines(dlg.FileName, TxtProtokollRtf.Lines);
+            }
         }
 
         private void BtnKopierenAbbrechen_Click(object sender, EventArgs e)
@@ -911,7 +918,7 @@ namespace backup25
             // kopierzaehlervoll keeps the sum over all paths of one scan and is reset only by
             // BtnInhalteSammeln_Click.
             kopierzaehlervoll = kopierzaehlervoll + kopierzaehler;
-            LblAnzahlQuelle.Text = dateiliste;
+            LblAnzahlQuelle.Text = kopierzaehlervoll.ToString();
             LblAnzahlEintraege.ForeColor = Color.DarkGreen;
 
             LblAnzahlEintraege.Text = "In [" + path + "] " + kopierzaehler.ToString() + " Dateien gefunden. //  " + kopierzaehlervoll.ToString() + " Dateien in allen Pfaden gefunden.";
@@ -968,8 +975,8 @@ namespace backup25
         {
             int kopierzaehlerok = 0;
             // The hidden label LblAnzahlQuelle carries the file count from the scan to the backup.
-            // It is set from kopierzaehler after each scanned path and must hold a whole number,
-            // or int.Parse throws.
+            // It is set from kopierzaehlervoll, the count over all paths of the scan, after each
+            // scanned path and must hold a whole number, or int.Parse throws.
             int maxAnzahlZeilenSICH = int.Parse(LblAnzahlQuelle.Text);
             // A count of "0" with auto-refresh off means the list has not been built. The user may
             // start a scan, but the backup itself does not start in this click. With auto-refresh
@@ -1031,14 +1038,14 @@ namespace backup25
                 // Splits the listed path into folder and file name. "C:\Daten\Projekt\a.txt" gives
                 // proibiert "C:\Daten\Projekt" and shortname "a.txt". "C:\a.txt" gives proibiert
                 // "C:".
-                string proibiert = colPfad.ToString().Substring(0, colPfad.ToString().LastIndexOf(@"\"));
+                string proibiert = colPfad.ToString().Substring(0, colPfad.ToString().LastIndexOf(Path.DirectorySeparatorChar));
 
                 // Drops the drive letter, the colon and the following backslash so the source tree
                 // is rebuilt under the backup folder. "C:\Daten\Projekt" becomes "Daten\Projekt".
                 // "C:" is too short for that and becomes "", so files from a drive root land
                 // directly in the backup folder.
                 string proibiert2 = proibiert.Length > proibiert.IndexOf(":") + 2 ? proibiert.Substring(proibiert.IndexOf(":") + 2) : "";
-                string shortname = colPfad.ToString().Substring(colPfad.ToString().LastIndexOf(@"\") + 1);
+                string shortname = colPfad.ToString().Substring(colPfad.ToString().LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
                 // With ziel_pfad "D:\Sicherung\<timestamp>VBu" and proibiert2 "Daten\Projekt",
                 // subpath is "D:\Sicherung\<timestamp>VBu\Daten\Projekt". With proibiert2 "" it is
@@ -1322,6 +1329,11 @@ namespace backup25
             // Verbindung herstellen
             sqliteConnection = new SQLiteConnection(sqliteConnectionString);
             sqliteConnection.Open();
+            using (SQLiteCommand command = new SQLiteCommand("CREATE TABLE IF NOT EXISTS tblQuellen (q_id INTEGER PRIMARY KEY AUTOINCREMENT, q_anzeige TEXT,"
+                + " q_zielpfad TEXT, q_quellpfad1 TEXT, q_quellpfad2 TEXT, q_quellpfad3 TEXT, q_quellpfad4 TEXT, q_quellpfad5 TEXT, q_angelegt TEXT);", sqliteConnection))
+            {
+                command.ExecuteNonQuery();
+            }
         }
 
         private void FctDbClose()
