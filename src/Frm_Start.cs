@@ -21,7 +21,8 @@ namespace backup25
     public partial class Frm_Start : Form
     {
         /// <summary>
-        /// Set by the cancel button, then read and reset by the scan and copy loops between files.
+        /// Set by the cancel button, then read by the scan and copy loops between files and reset
+        /// by the copy loop or, after all paths, by BtnInhalteSammeln_Click.
         /// </summary>
         private bool abbruchwunsch = false;
         private string appDirectory;
@@ -130,6 +131,9 @@ namespace backup25
 
             lokalDateipfad = Path.Combine(appDir, "backap25-version.txt");
             lokalDatenbank = Path.Combine(appDir, "backap25.sqlite3");
+            // Checked before the first download: at startup the constructor opens, and so creates,
+            // the database while that download is still pending.
+            bool datenbankFehlt = !File.Exists(lokalDatenbank);
 
 
 
@@ -150,22 +154,22 @@ namespace backup25
                     StreamReader sr = new StreamReader(lokalDateipfad);
 
                     dateizeile = sr.ReadLine();
+                    sr.Close();
 
                     Console.WriteLine("Dateizeile" + dateizeile);
                     // Only the first line counts and it must be a whole number. Non-numeric text
                     // throws FormatException and lands in the general catch. An empty file yields
                     // a null line, which Convert.ToInt32 turns into 0.
                     versionInternet = Convert.ToInt32(dateizeile);
-                    sr.Close();
                     Assembly asm = Assembly.GetExecutingAssembly();
                     AssemblyName asmName = asm.GetName();
                     object[] attribs = asm.GetCustomAttributes(typeof(AssemblyProductAttribute), true);
-                    // The database download below runs only when no local copy exists, so an
-                    // existing database file is never replaced by the server copy.
+                    // The database download below runs only when no local copy existed as the check
+                    // began. Only the empty file created meanwhile at startup is then replaced.
                     string productName = string.Empty;
 
                     ////ggf Datenbank neu herungerladen
-                    if (!File.Exists(lokalDatenbank))
+                    if (datenbankFehlt)
                     {
                         // Datei herunterladen
                         byte[] fileDbBytes = await client.GetByteArrayAsync(urlDatenbank);
@@ -279,28 +283,34 @@ namespace backup25
         {
             FctDbOpen(dbDateipfad);
 
-            using (SQLiteCommand command = new SQLiteCommand(sql, sqliteConnection))
+            try
             {
-                command.Parameters.AddRange(parameter);
-                using (SQLiteDataReader reader = command.ExecuteReader())
+                using (SQLiteCommand command = new SQLiteCommand(sql, sqliteConnection))
                 {
-                    while (reader.Read())
+                    command.Parameters.AddRange(parameter);
+                    using (SQLiteDataReader reader = command.ExecuteReader())
                     {
-                        // Reads by position, so the table's columns must be in this order: index 1
-                        // display name, 2 target, 3 to 7 source paths 1 to 5. GetString throws on
-                        // NULL, so stored paths must be empty text rather than NULL. If several
-                        // rows match, the last one read stays in the boxes.
-                        CbxGespeicherteQuellen.Text = reader.GetString(1);
-                        TxtZielpfad.Text = reader.GetString(2);
-                        TxtQuellpfad.Text = reader.GetString(3);
-                        TxtQuellpfad2.Text = reader.GetString(4);
-                        TxtQuellpfad3.Text = reader.GetString(5);
-                        TxtQuellpfad4.Text = reader.GetString(6);
-                        TxtQuellpfad5.Text = reader.GetString(7);
+                        while (reader.Read())
+                        {
+                            // Reads by position, so the table's columns must be in this order:
+                            // index 1 display name, 2 target, 3 to 7 source paths 1 to 5. GetString
+                            // throws on NULL, so stored paths must be empty text rather than NULL.
+                            // If several rows match, the last one read stays in the boxes.
+                            CbxGespeicherteQuellen.Text = reader.GetString(1);
+                            TxtZielpfad.Text = reader.GetString(2);
+                            TxtQuellpfad.Text = reader.GetString(3);
+                            TxtQuellpfad2.Text = reader.GetString(4);
+                            TxtQuellpfad3.Text = reader.GetString(5);
+                            TxtQuellpfad4.Text = reader.GetString(6);
+                            TxtQuellpfad5.Text = reader.GetString(7);
+                        }
                     }
                 }
             }
-            FctDbClose();
+            finally
+            {
+                FctDbClose();
+            }
         }
 
         private void Frm_Start_FormClosing(object sender, FormClosingEventArgs e)
@@ -528,26 +538,28 @@ namespace backup25
                 quellPfad = TxtQuellpfad.Text;
                 ListeQuelldateienAnzeige(quellPfad);
             }
-            if (TxtQuellpfad2.Text.Length > 0)
+            if (TxtQuellpfad2.Text.Length > 0 && !abbruchwunsch)
             {
                 quellPfad = TxtQuellpfad2.Text;
                 ListeQuelldateienAnzeige(quellPfad);
             }
-            if (TxtQuellpfad3.Text.Length > 0)
+            if (TxtQuellpfad3.Text.Length > 0 && !abbruchwunsch)
             {
                 quellPfad = TxtQuellpfad3.Text;
                 ListeQuelldateienAnzeige(quellPfad);
             }
-            if (TxtQuellpfad4.Text.Length > 0)
+            if (TxtQuellpfad4.Text.Length > 0 && !abbruchwunsch)
             {
                 quellPfad = TxtQuellpfad4.Text;
                 ListeQuelldateienAnzeige(quellPfad);
             }
-            if (TxtQuellpfad5.Text.Length > 0)
+            if (TxtQuellpfad5.Text.Length > 0 && !abbruchwunsch)
             {
                 quellPfad = TxtQuellpfad5.Text;
                 ListeQuelldateienAnzeige(quellPfad);
             }
+            // Reset after a cancel so the next scan or backup does not stop at once.
+            abbruchwunsch = false;
             if (quellPfad.Length <= 0)
             {
                 quellPfad = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
@@ -823,11 +835,10 @@ namespace backup25
                     Application.DoEvents();
                     if (abbruchwunsch)
                     {
-                        // The flag is reset before leaving so the next scan or backup does not
-                        // stop at once.
-                        abbruchwunsch = false;
+                        // The flag stays set so BtnInhalteSammeln_Click skips the later paths, and
+                        // it resets the flag after them.
                         TxtProtokollRtf.AppendText("\r\n" + "Das Einlesen wurde abgebrochen!" + "\r\n");
-                        LblAnzahlQuelle.Text = kopierzaehler.ToString();
+                        LblAnzahlQuelle.Text = (kopierzaehlervoll + kopierzaehler).ToString();
                         return;
                     }
 
@@ -1006,11 +1017,12 @@ namespace backup25
 
             string ziel_pfad = TxtZielpfad.Text;
 
-            // The backup folder name is the target text plus a "yyyy-MM-dd_HH-mm-ss" timestamp and
-            // "TBu" for partial or "VBu" for full. This format sorts as text in time order, which
-            // the descending sort of the target list relies on.
-            if (RadioButtonTeil.Checked == true) { if (ziel_pfad.IndexOf('\\') == ziel_pfad.Length - 1) ziel_pfad = ziel_pfad + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + "TBu"; else ziel_pfad = ziel_pfad + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + "TBu"; }
-            if (RadioButtonVoll.Checked == true) { if (ziel_pfad.IndexOf('\\') == ziel_pfad.Length - 1) ziel_pfad = ziel_pfad + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + "VBu"; else ziel_pfad = ziel_pfad + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + "VBu"; }
+            // The backup folder name is the target text, with a backslash added where it does not
+            // end in one, plus a "yyyy-MM-dd_HH-mm-ss" timestamp and "TBu" for partial or "VBu" for
+            // full. This format sorts as text in time order, which the descending sort of the
+            // target list relies on.
+            if (RadioButtonTeil.Checked == true) { if (ziel_pfad.LastIndexOf('\\') == ziel_pfad.Length - 1) ziel_pfad = ziel_pfad + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + "TBu"; else ziel_pfad = ziel_pfad + @"\" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + "TBu"; }
+            if (RadioButtonVoll.Checked == true) { if (ziel_pfad.LastIndexOf('\\') == ziel_pfad.Length - 1) ziel_pfad = ziel_pfad + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + "VBu"; else ziel_pfad = ziel_pfad + @"\" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + "VBu"; }
             FctButtonsSperren();
 
             foreach (DataGridViewRow row in DataGridQuelldateien.Rows)
@@ -1052,22 +1064,23 @@ namespace backup25
                 // the backup folder itself.
                 string subpath = Path.Combine(ziel_pfad, proibiert2);
 
-                Cursor = Cursors.WaitCursor;
-                // A target folder is created the first time a file from that source folder comes
-                // up. Later files of the same folder find it already existing.
-                if (!(Directory.Exists(subpath))) // wenn der Ziel-Ordner noch nicht existiert
-                {
-                    if (Directory.EnumerateFileSystemEntries(proibiert).Any()) // wenn der Quell-Ordner mindestens ein File enthält
-                    {
-                        Directory.CreateDirectory(subpath); FctProtokollfenster("\r\n###Ordner " + subpath + " angelegt\r\n", true);
-                    }
-                }
-
                 //kopieren Dateinamen holen
                 string subpathfilecopy = Path.Combine(subpath, shortname);
 
+                Cursor = Cursors.WaitCursor;
                 try
                 {
+                    // A target folder is created the first time a file from that source folder
+                    // comes up. Later files of the same folder find it already existing. A source
+                    // folder that is gone or a target that cannot be written fails this file below.
+                    if (!(Directory.Exists(subpath))) // wenn der Ziel-Ordner noch nicht existiert
+                    {
+                        if (Directory.EnumerateFileSystemEntries(proibiert).Any()) // wenn der Quell-Ordner mindestens ein File enthält
+                        {
+                            Directory.CreateDirectory(subpath); FctProtokollfenster("\r\n###Ordner " + subpath + " angelegt\r\n", true);
+                        }
+                    }
+
                     // File.Copy without the overwrite flag throws if the target file already
                     // exists. Each run writes into a new timestamped folder, so a clash needs two
                     // listed files mapping to the same target name or two runs in the same second.
@@ -1413,12 +1426,12 @@ namespace backup25
                 TxtQuellpfad5.Text = "";
                 TxtZielpfad.Text = "";
 
+                FctDbClose();
                 FctComboboxFuellen();
                 CbxGespeicherteQuellen.Text = "";
                 CbxGespeicherteQuellen.DroppedDown = true;
 
             }
-            FctDbClose();
         }
         #endregion
     }

@@ -149,6 +149,36 @@ namespace backup25.Tests
             {
                 Assert.Equal(File.ReadAllText(quelle), File.ReadAllText(Path.Combine(sicherung, quelle.TrimStart('/'))));
             }
+
+            string ohneTrenner = Directory.CreateDirectory(Path.Combine(Daten, "Ziel2")).FullName;
+            S<TextBox>("TxtZielpfad").Text = ohneTrenner;
+            using (new Dialoge())
+            {
+                Klick("BtnBackupStarten");
+            }
+            Assert.Matches(new Regex(@"/Ziel2/\d{4}-\d\d-\d\d_\d\d-\d\d-\d\dVBu$"), Directory.GetDirectories(ohneTrenner).Single());
+        }
+
+        [Fact]
+        public void Sicherung_QuellordnerFehlt_ZaehltAlsNichtKopiert_UndGibtKnoepfeFrei()
+        {
+            Starten();
+            ZweiQuellen();
+            string ziel = Directory.CreateDirectory(Path.Combine(Daten, "Ziel")).FullName;
+            S<TextBox>("TxtZielpfad").Text = ziel + @"\";
+            Menue("datenNeuLadenToolStripMenuItem");
+            Directory.Delete(b, true);
+
+            using (Dialoge d = new Dialoge())
+            {
+                Klick("BtnBackupStarten");
+
+                Assert.Equal(new[] { "\r\nDatensicherung beendet" }, d.Titel);
+            }
+
+            Assert.Equal("3 (von 5) wurden kopiert!", S<Label>("LblKopierinfos").Text);
+            Assert.False(S<Button>("BtnKopierenAbbrechen").Visible);
+            Assert.True(S<Button>("BtnBackupStarten").Enabled);
         }
 
         [Fact]

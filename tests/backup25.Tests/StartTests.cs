@@ -62,27 +62,29 @@ namespace backup25.Tests
         }
 
         [Fact]
-        public void Versionscheck_GleicheNummer_StartStill_MenueMeldetAktuell_UndHoltFehlendeDatenbank()
+        public void Versionscheck_GleicheNummer_StartStillHoltFehlendeDatenbank_MenueMeldetAktuell()
         {
             string ordner = Updateordner(Version.Build.ToString() + Version.Revision);
+            File.Copy(Path.Combine(ordner, "backap25.sqlite3"), Datenbank);
+            Zeilen("INSERT INTO tblQuellen (q_anzeige) VALUES ('Vom Server');");
+            File.Delete(Path.Combine(ordner, "backap25.sqlite3"));
+            File.Move(Datenbank, Path.Combine(ordner, "backap25.sqlite3"));
             Updateserver(ordner);
-            string versionsdatei = Path.Combine(AppOrdner, "backap25-version.txt");
-            File.Delete(versionsdatei);
+            byte[] startdatenbank = File.ReadAllBytes(Path.Combine(ordner, "backap25.sqlite3"));
 
             Assert.Empty(Starten(0));
             using (Dialoge d = new Dialoge())
             {
-                Pumpen(() => File.Exists(versionsdatei));
+                Pumpen(() => File.ReadAllBytes(Datenbank).SequenceEqual(startdatenbank));
                 Pumpen(() => false, 1);
                 Assert.Empty(d.Gesehen);
+                Assert.Equal(startdatenbank, File.ReadAllBytes(Datenbank));
 
-                File.Delete(Datenbank);
                 Menue("versionPrüfenToolStripMenuItem");
                 d.Warten(1);
 
                 Assert.Equal(new[] { "Versionskontrolle" }, d.Titel);
             }
-            Assert.Equal(File.ReadAllBytes(Path.Combine(ordner, "backap25.sqlite3")), File.ReadAllBytes(Datenbank));
         }
 
         private string Updateordner(string version)
