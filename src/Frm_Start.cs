@@ -187,13 +187,13 @@ namespace backup25
                     // The compared number is Build and Revision joined as text, not added. Build
                     // 12 and Revision 3 give "123", read as 123. Major and Minor take no part in
                     // the comparison with the server value.
-                    string vv = buildNeu + revisionNeu;
+                    string versionAktuellText = buildNeu + revisionNeu;
                     string vers = string.Format("{0} - Version: {1}.{2}.{3} Build: {4}", productName, asmName.Version.Major.ToString(), asmName.Version.Minor.ToString(), asmName.Version.Build.ToString(), asmName.Version.Revision.ToString());
-                    versionAktuell = Convert.ToInt32(vv);
+                    versionAktuell = Convert.ToInt32(versionAktuellText);
 
                     Console.WriteLine(dateizeile);
                     Console.WriteLine(vers);
-                    Console.WriteLine(vv);
+                    Console.WriteLine(versionAktuellText);
 
                     if (versionAktuell < versionInternet)
                     {
@@ -952,13 +952,13 @@ namespace backup25
                 Cursor = Cursors.Default;
 
                 DirectoryInfo d = new DirectoryInfo(ziel_pfad);
-                DirectoryInfo[] Files = d.GetDirectories();
+                DirectoryInfo[] unterordnerListe = d.GetDirectories();
 
                 int resultzaehler = 0;
 
-                foreach (DirectoryInfo file in Files)
+                foreach (DirectoryInfo unterordner in unterordnerListe)
                 {
-                    string unterordnername = file.Name;
+                    string unterordnername = unterordner.Name;
                     DataGridZieldateien.Rows.Add(unterordnername);
                     resultzaehler++;
                 }
@@ -1007,13 +1007,13 @@ namespace backup25
             if (TxtZielpfad.Text.Length <= 0) { { LblKopierinfos.Text = "Zielverzeichnis nicht angegeben!"; LblKopierinfos.Refresh(); System.Windows.Forms.MessageBox.Show("Bitte ein Zielverzeichnis wählen!", "Abbruch...", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; } }
 
             DateTime sichStarten = DateTime.Now;
-            string zukunft = DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss");
+            string sichStartenText = DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss");
 
             LblKopierinfos.Visible = true;
             LblKopierinfos.ForeColor = Color.DarkRed;
             LblKopierinfos.Text = "Kopiervorgang wird gestartet...";
             LblKopierinfos.Refresh();
-            FctProtokollfenster("\r\n" + "\"Kopiervorgang wird gestartet..." + zukunft + "\r\n", true);
+            FctProtokollfenster("\r\n" + "\"Kopiervorgang wird gestartet..." + sichStartenText + "\r\n", true);
 
             string ziel_pfad = TxtZielpfad.Text;
 
@@ -1048,21 +1048,21 @@ namespace backup25
                 object colPfad = row.Cells["colPfad"].Value;
 
                 // Splits the listed path into folder and file name. "C:\Daten\Projekt\a.txt" gives
-                // proibiert "C:\Daten\Projekt" and shortname "a.txt". "C:\a.txt" gives proibiert
+                // quellordner "C:\Daten\Projekt" and shortname "a.txt". "C:\a.txt" gives quellordner
                 // "C:".
-                string proibiert = colPfad.ToString().Substring(0, colPfad.ToString().LastIndexOf(Path.DirectorySeparatorChar));
+                string quellordner = colPfad.ToString().Substring(0, colPfad.ToString().LastIndexOf(Path.DirectorySeparatorChar));
 
                 // Drops the drive letter, the colon and the following backslash so the source tree
                 // is rebuilt under the backup folder. "C:\Daten\Projekt" becomes "Daten\Projekt".
                 // "C:" is too short for that and becomes "", so files from a drive root land
                 // directly in the backup folder.
-                string proibiert2 = proibiert.Length > proibiert.IndexOf(":") + 2 ? proibiert.Substring(proibiert.IndexOf(":") + 2) : "";
+                string quellordnerOhneLaufwerk = quellordner.Length > quellordner.IndexOf(":") + 2 ? quellordner.Substring(quellordner.IndexOf(":") + 2) : "";
                 string shortname = colPfad.ToString().Substring(colPfad.ToString().LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
-                // With ziel_pfad "D:\Sicherung\<timestamp>VBu" and proibiert2 "Daten\Projekt",
-                // subpath is "D:\Sicherung\<timestamp>VBu\Daten\Projekt". With proibiert2 "" it is
-                // the backup folder itself.
-                string subpath = Path.Combine(ziel_pfad, proibiert2);
+                // With ziel_pfad "D:\Sicherung\<timestamp>VBu" and quellordnerOhneLaufwerk
+                // "Daten\Projekt", subpath is "D:\Sicherung\<timestamp>VBu\Daten\Projekt". With
+                // quellordnerOhneLaufwerk "" it is the backup folder itself.
+                string subpath = Path.Combine(ziel_pfad, quellordnerOhneLaufwerk);
 
                 //kopieren Dateinamen holen
                 string subpathfilecopy = Path.Combine(subpath, shortname);
@@ -1075,7 +1075,7 @@ namespace backup25
                     // folder that is gone or a target that cannot be written fails this file below.
                     if (!(Directory.Exists(subpath))) // wenn der Ziel-Ordner noch nicht existiert
                     {
-                        if (Directory.EnumerateFileSystemEntries(proibiert).Any()) // wenn der Quell-Ordner mindestens ein File enthält
+                        if (Directory.EnumerateFileSystemEntries(quellordner).Any()) // wenn der Quell-Ordner mindestens ein File enthält
                         {
                             Directory.CreateDirectory(subpath); FctProtokollfenster("\r\n###Ordner " + subpath + " angelegt\r\n", true);
                         }
@@ -1114,8 +1114,8 @@ namespace backup25
             Cursor = Cursors.Default;
 
 
-            string dat2 = DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss");
-            protokollKopieren = "\r\n\r\nDatensicherung beendet. (" + zukunft + "......" + dat2 + " -- Dauer: " + sichDauer.Hours.ToString() + " Std " + sichDauer.Minutes.ToString() + " Min " + sichDauer.Seconds.ToString() + " Sec)..\r\n--------------------------------------------------";
+            string sichEndeText = DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss");
+            protokollKopieren = "\r\n\r\nDatensicherung beendet. (" + sichStartenText + "......" + sichEndeText + " -- Dauer: " + sichDauer.Hours.ToString() + " Std " + sichDauer.Minutes.ToString() + " Min " + sichDauer.Seconds.ToString() + " Sec)..\r\n--------------------------------------------------";
             FctProtokollfenster(protokollKopieren, true);
 
             // Success is reported only when every listed file was copied. Any failed copy leads to
