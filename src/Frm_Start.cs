@@ -82,7 +82,6 @@ namespace backup25
                 // loaded before the error.
                 Console.WriteLine(ex.Message);
                 MessageBox.Show(ex.Message);
-                ;
             }
         }
         private void FctComboboxFuellen()
@@ -180,7 +179,7 @@ namespace backup25
                     if (attribs.Length > 0)
                     {
                         AssemblyProductAttribute asmProduct = attribs[0] as AssemblyProductAttribute;
-                        productName = asmProduct.Product.ToString();
+                        productName = asmProduct.Product;
                     }
                     string buildNeu = asmName.Version.Build.ToString();
                     string revisionNeu = asmName.Version.Revision.ToString();
@@ -490,7 +489,7 @@ namespace backup25
                     // "D:\\". Its first backslash then sits at Length - 2 (index 2 of 4), and
                     // Substring(0, 3) restores "D:\". A folder such as "D:\Sicherung\" has its
                     // first backslash earlier and keeps its trailing backslash.
-                    TxtZielpfad.Text = (TxtZielpfad.Text).Substring(0, 3);
+                    TxtZielpfad.Text = TxtZielpfad.Text.Substring(0, 3);
                 }
             }
             if (Directory.Exists(TxtZielpfad.Text))
@@ -632,8 +631,7 @@ namespace backup25
         {
             if (ChkAktualisieren.Checked)
             {
-                object sender = null;
-                BtnInhalteSammeln_Click(sender, null);
+                BtnInhalteSammeln_Click(null, null);
             }
         }
 
@@ -995,8 +993,7 @@ namespace backup25
             if (LblAnzahlQuelle.Text == "0") { if (ChkAktualisieren.Checked == false) { DialogResult resultListeQL = System.Windows.Forms.MessageBox.Show("Die Liste der Quelldateien ist noch nicht aktualisiert. \n\rSollen die Quelldateien jetzt eingelesen werden?", "Datensicherung noch nicht möglich!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning); if (resultListeQL == System.Windows.Forms.DialogResult.Yes) { BtnInhalteSammeln_Click(resultListeQL, null); } return; } }
             if (maxAnzahlZeilenSICH > 50)
             {
-                DialogResult result1 = DialogResult.None;
-                result1 = System.Windows.Forms.MessageBox.Show("Achtung: Es wird eine hohe Anzahl von Dateien (" + maxAnzahlZeilenSICH.ToString() + ") kopiert. \n\rDieser Vorgang kann lange dauern.\r\nAbbruch ist nicht möglich! \n\rWollen Sie mit der Datensicherung fortfahren?",
+                DialogResult result1 = System.Windows.Forms.MessageBox.Show("Achtung: Es wird eine hohe Anzahl von Dateien (" + maxAnzahlZeilenSICH.ToString() + ") kopiert. \n\rDieser Vorgang kann lange dauern.\r\nAbbruch ist nicht möglich! \n\rWollen Sie mit der Datensicherung fortfahren?",
                     "Datensicherung - hohe Dateianzahl!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning); //Warning
                 if (result1 == System.Windows.Forms.DialogResult.No)
                 { FctProtokollfenster("\r\n" + "Abbruch des Datensicherungsvorgangs", true); return; }
@@ -1098,13 +1095,12 @@ namespace backup25
                     kopierzaehlerok++;
                     LblKopierinfos.Text = kopierzaehlerok + " (von " + maxAnzahlZeilenSICH.ToString() + ") wurden kopiert!";
                     LblKopierinfos.Refresh();
-                    TxtProtokollRtf.AppendText(subpathfilecopy.ToString() + "\r\n");
+                    TxtProtokollRtf.AppendText(subpathfilecopy + "\r\n");
                 }
                 catch (Exception ex)
                 {
 
-                    string fehlermeldung = ex.Message.ToString();
-                    TxtProtokollRtf.AppendText("#### FEHLER bei ... " + subpathfilecopy.ToString() + "\r\n --- " + fehlermeldung + "\r\n\r\n");
+                    TxtProtokollRtf.AppendText("#### FEHLER bei ... " + subpathfilecopy + "\r\n --- " + ex.Message + "\r\n\r\n");
                 }
             }
             FctButtonsFreigeben();
@@ -1175,7 +1171,7 @@ namespace backup25
             if (attribs.Length > 0)
             {
                 AssemblyProductAttribute asmProduct = attribs[0] as AssemblyProductAttribute;
-                productName = asmProduct.Product.ToString();
+                productName = asmProduct.Product;
             }
             string vers = string.Format("{0} - Version: {1}.{2}.{3} Build: {4}", productName, asmName.Version.Major.ToString(), asmName.Version.Minor.ToString(), asmName.Version.Build.ToString(), asmName.Version.Revision.ToString());
             this.Text = vers;
